@@ -28,17 +28,13 @@ public class HitSpawn : MonoBehaviour
     // Update is called once per frame
     private void Update()
     {
-        // The offsets are re-rolled every frame, so a warning and its later hit usually land at
-        // different spots. They share an offset only when both fire in the same frame.
-        randomX = Random.Range(minX, maxX);
-        randomY = Random.Range(minY, maxY);
-
         if (Time.time > particleGoTime)
         {
-
+            randomX = Random.Range(minX, maxX);
+            randomY = Random.Range(minY, maxY);
             ParticlePop();
             // This pushes the warning past the current cycle so it fires once per cycle. After
-            // each spawn, line 49 recomputes it from the new spawn time.
+            // each spawn, line 47 recomputes it from the new spawn time.
             particleGoTime = spawnTime + spawnRate - particleDelay;
         }
 
