@@ -18,6 +18,7 @@ public class HitSpawnTests
         for (int index = 1; index < placed.Count; index += 2)
         {
             Assert.AreEqual(placed[index - 1].time + spawner.particleDelay, placed[index].time, 0.02f);
+            Assert.AreEqual(placed[index - 1].position, placed[index].position);
         }
         foreach (var entry in placed)
         {
