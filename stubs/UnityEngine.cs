@@ -34,17 +34,14 @@ namespace UnityEngine
 
         public void Play(float seconds)
         {
-            Call("Start");
+            var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            GetType().GetMethod("Start", flags).Invoke(this, null);
+            var update = GetType().GetMethod("Update", flags);
             for (int frame = 1; frame <= seconds * 60; frame++)
             {
                 Time.time = frame / 60f;
-                Call("Update");
+                update.Invoke(this, null);
             }
-        }
-
-        private void Call(string method)
-        {
-            GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
         }
     }
 
