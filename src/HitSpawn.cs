@@ -34,7 +34,7 @@ public class HitSpawn : MonoBehaviour
             randomY = Random.Range(minY, maxY);
             ParticlePop();
             // This pushes the warning past the current cycle so it fires once per cycle. After
-            // each spawn, line 47 recomputes it from the new spawn time.
+            // each spawn, it is recomputed from the new spawn time.
             particleGoTime = spawnTime + spawnRate - particleDelay;
         }
 
